@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using ICS3._5Manager.Properties;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -58,6 +59,26 @@ namespace ICS3._5Manager.Tests
             Assert.Equal("© 2026 ICS3.5Manager authors", domain.GetData("copyright"));
             Assert.Equal(true, domain.GetData("image"));
             AppDomain.Unload(domain);
+        }
+
+        [Fact]
+        public void ConnectToAMissingPortSaysErrorPortOpenAndStaysDisconnected()
+        {
+            foreach (var comName in new[] { "", "COM99" })
+            {
+                using (var mainForm = new MainForm())
+                {
+                    mainForm.Show();
+                    mainForm.comboBoxComPort.Text = comName;
+                    mainForm.comboBoxBaudrate.SelectedItem = "625000";
+                    mainForm.btnConnect.PerformClick();
+
+                    Assert.Equal(Resources.ErrorPortOpen, mainForm.toolStripStatusLabel1.Text);
+                    Assert.Equal(Resources.Connect, mainForm.btnConnect.Text);
+                    Assert.Equal(comName, mainForm.initialSetting.ComName);
+                    Assert.Equal("625000", mainForm.initialSetting.BaudRate);
+                }
+            }
         }
     }
 }
