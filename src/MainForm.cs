@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO.Ports;
+using System.Threading;
 using System.Windows.Forms;
 using ICS3._5Manager.Properties;
 
@@ -24,6 +26,12 @@ namespace ICS3._5Manager
 
         public MainForm()
         {
+            // Runs before InitializeComponent so the resources below are looked up in that language.
+            if (Settings.Default.nextLanguage != String.Empty)
+            {
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo(Settings.Default.nextLanguage);
+            }
+
             InitializeComponent();
         }
 

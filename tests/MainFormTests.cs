@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using ICS3._5Manager.Properties;
 using Xunit;
@@ -78,6 +80,29 @@ namespace ICS3._5Manager.Tests
                     Assert.Equal(comName, mainForm.initialSetting.ComName);
                     Assert.Equal("625000", mainForm.initialSetting.BaudRate);
                 }
+            }
+        }
+
+        [Fact]
+        public void SavedLanguageBecomesUICultureAndEmptyLeavesIt()
+        {
+            var culture = Thread.CurrentThread.CurrentUICulture;
+            var nextLanguage = Settings.Default.nextLanguage;
+            try
+            {
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
+                Settings.Default.nextLanguage = "";
+                new MainForm().Dispose();
+                Assert.Equal("ja-JP", Thread.CurrentThread.CurrentUICulture.Name);
+
+                Settings.Default.nextLanguage = "en";
+                new MainForm().Dispose();
+                Assert.Equal("en", Thread.CurrentThread.CurrentUICulture.Name);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = culture;
+                Settings.Default.nextLanguage = nextLanguage;
             }
         }
     }
