@@ -38,7 +38,6 @@ namespace ICS3._5Manager
         {
             string infoVersion = Application.ProductVersion;
             string infoTitle = Application.ProductName;
-            string infoCompany = Application.CompanyName;
             Text = infoTitle;
 
             var assem = Assembly.GetEntryAssembly();
